@@ -1,5 +1,4 @@
 using UnityEngine;
-using TeltaNix.Bridge;
 
 namespace TeltaNix.Bridge{
 	/// <summary>
